@@ -11,6 +11,8 @@ namespace BigInventory
     [BepInPlugin("RensaDex.BigInventory", "BigInventory", "1.0")]
     public partial class BigInventory : BepInEx.BaseUnityPlugin
     {
+        private bool bCreated;
+
         private void Update()
         {
             if (bCreated)
