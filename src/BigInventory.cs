@@ -29,8 +29,7 @@ namespace BigInventory
 
                 foreach (var stack in mng.GetStacksNotNull(true))
                 {
-                    var list = mng.GetBelongList(stack);
-                    cells.Add(list);
+                    cells.Add(mng.GetBelongList(stack));
                 }
 
                 for (int i = 0; i < cells.Count; ++i)
