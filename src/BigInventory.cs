@@ -23,7 +23,6 @@ namespace BigInventory
                 // Set before any resizing, so this runs only once even if a later step throws.
                 bCreated = true;
                 var mng = SingletonMonoBehaviour<OcItemUI_InventoryMng>.Inst;
-                if (mng == null) { return;  }
 
                 var cells = new List<OcItemUI_Cell_List>();
 
