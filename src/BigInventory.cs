@@ -24,24 +24,24 @@ namespace BigInventory
                 bCreated = true;
                 var mng = SingletonMonoBehaviour<OcItemUI_InventoryMng>.Inst;
 
-                var cells = new List<OcItemUI_Cell_List>();
+                var lists = new List<OcItemUI_Cell_List>();
 
                 foreach (var stack in mng.GetStacksNotNull(true))
                 {
-                    cells.Add(mng.GetBelongList(stack));
+                    lists.Add(mng.GetBelongList(stack));
                 }
 
-                for (int i = 0; i < cells.Count; ++i)
+                for (int i = 0; i < lists.Count; ++i)
                 {
-                    var cell = cells[i];
-                    if(cell != null)
+                    var list = lists[i];
+                    if(list != null)
                     {
                         // A list is added once per stack it holds, so after its first resize any
                         // repeat entry is skipped here.
-                        if (cell.Size == 64)
+                        if (list.Size == 64)
                             continue;
 
-                        cell.SetSize(64);
+                        list.SetSize(64);
                     }
                 }
             }
